@@ -1,0 +1,31 @@
+// Stand-in for FontAwesome.Sharp (not served by NuGet here): the icon controls keep the values
+// the designers set; the icons themselves are decoration and are not drawn.
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace FontAwesome.Sharp
+{
+    public enum IconChar { None, CheckCircle, Edit, FileMedicalAlt, Key, Microscope, PlusCircle, Print, Search, SignOutAlt, Stethoscope, TimesCircle, Undo, UserMd, ExclamationTriangle, Image }
+
+    public enum IconFont { Auto }
+
+    public enum FlipOrientation { Normal }
+
+    public class IconButton : Button
+    {
+        public IconChar IconChar { get; set; }
+        public Color IconColor { get; set; }
+        public IconFont IconFont { get; set; }
+        public int IconSize { get; set; }
+        public FlipOrientation Flip { get; set; }
+        public double Rotation { get; set; }
+    }
+
+    public class IconPictureBox : PictureBox
+    {
+        public IconChar IconChar { get; set; }
+        public Color IconColor { get; set; }
+        public IconFont IconFont { get; set; }
+        public int IconSize { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+-- Stand-in for the point-of-sale host's tables that the program reads and writes but does not
+-- create: only the columns it uses. Run it in the configured database.
+CREATE TABLE IF NOT EXISTS vendedores (Clave VARCHAR(10) NOT NULL, Nombre VARCHAR(100) NOT NULL);
+CREATE TABLE IF NOT EXISTS usuarios (Id INTEGER PRIMARY KEY AUTO_INCREMENT, Nombre VARCHAR(50) NOT NULL, Usuario VARCHAR(50) NOT NULL, Codigo VARCHAR(50) NOT NULL, AlE TINYINT NOT NULL);
+CREATE TABLE IF NOT EXISTS tckpendientes (Folio INTEGER NOT NULL, Vendedor VARCHAR(10) NOT NULL, Hora VARCHAR(10) NOT NULL, Codigo VARCHAR(15) NOT NULL, Descripcion VARCHAR(60) NOT NULL, Cantidad DOUBLE NOT NULL, Precio DOUBLE NOT NULL, Importe DOUBLE NOT NULL, IVA DOUBLE NOT NULL, VendedorReal VARCHAR(25) NOT NULL, NumeroDePrecio INTEGER NOT NULL, VendedorPartida VARCHAR(10) NOT NULL, Nombre VARCHAR(30) NOT NULL);
+CREATE TABLE IF NOT EXISTS sistema (Dato VARCHAR(20) NOT NULL, Contenido VARCHAR(100) NOT NULL);
+INSERT INTO sistema (Dato, Contenido) SELECT 'PREVENTA', '0' FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM sistema WHERE Dato = 'PREVENTA');
+CREATE TABLE IF NOT EXISTS clientes (Clave VARCHAR(12) NOT NULL, UNIQUE KEY Clave (Clave));
+CREATE TABLE IF NOT EXISTS productos (Clave VARCHAR(15) NOT NULL, Descrip VARCHAR(60) NOT NULL, Precio1 DOUBLE NOT NULL, IVA DOUBLE NOT NULL);
+-- The general database that Tiene_GenPZ names keeps its own users.
+CREATE DATABASE IF NOT EXISTS generalseldazo;
+CREATE TABLE IF NOT EXISTS generalseldazo.usuarios (Id INTEGER PRIMARY KEY AUTO_INCREMENT, Nombre VARCHAR(50) NOT NULL, Usuario VARCHAR(50) NOT NULL, Codigo VARCHAR(50) NOT NULL, AlE TINYINT NOT NULL);
