@@ -47,14 +47,16 @@ namespace fenlalor.Tests
         }
     }
 
-    // Answers the modal forms (dialogs and message boxes) that open while an action runs, in order.
-    // A form with no answer left is closed: a message box with OK, any other dialog with Cancel.
-    // Vistos holds the texts of every modal form seen.
+    // Answers the modal forms (dialogs and message boxes) that open while an action runs: each answer
+    // goes, in order, to the modal form on top, and a form still open after its answer gets the next
+    // one. With no answer left, a message box is closed with OK and any other dialog with Cancel.
+    // Vistos holds the texts of the modal forms answered.
     class Dialogos
     {
         public readonly List<string> Vistos = new List<string>();
         readonly Queue<Action<Form>> respuestas;
-        readonly HashSet<Form> atendidos = new HashSet<Form>();
+        readonly HashSet<Form> ocupados = new HashSet<Form>();
+        Exception error;
 
         Dialogos(Action<Form>[] r) { respuestas = new Queue<Action<Form>>(r); }
 
@@ -68,17 +70,24 @@ namespace fenlalor.Tests
             reloj.Start();
             try { accion(); }
             finally { reloj.Stop(); reloj.Dispose(); }
+            if (d.error != null) throw new Exception("Falló una respuesta a un diálogo", d.error);
             return d;
         }
 
         void Atender()
         {
-            var f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible && !atendidos.Contains(x));
-            if (f == null) return;
-            atendidos.Add(f);
+            var f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible);
+            if (f == null || ocupados.Contains(f)) return;
             Vistos.Add(Texto(f));
-            if (respuestas.Count > 0) respuestas.Dequeue()(f);
-            else f.DialogResult = EsMensaje(f) ? DialogResult.OK : DialogResult.Cancel;
+            var r = respuestas.Count > 0 ? respuestas.Dequeue() : (EsMensaje(f) ? OK : Cancelar);
+            ocupados.Add(f);
+            // Posted, so that a dialog opened by the answer is answered too.
+            f.BeginInvoke(new Action(() =>
+            {
+                try { r(f); }
+                catch (Exception ex) { error = error ?? ex; f.DialogResult = DialogResult.Cancel; }
+                if (f.DialogResult == DialogResult.None && f.Visible) ocupados.Remove(f);
+            }));
         }
 
         public static bool EsMensaje(Form f) { return f.GetType().Name == "MessageBoxForm"; }
@@ -213,6 +222,25 @@ namespace fenlalor.Tests
             Ejecutar("INSERT INTO vendedores (Clave, Nombre) VALUES ('M01', 'Dra. Ana Ruiz'), ('M02', 'Dr. Luis Pérez')");
             Ejecutar("INSERT INTO pacientes (pc_nombre, pc_nacimiento, pc_email, pc_telefono, pc_colonia, pc_alergias, pc_antpat, pc_antginobs, pc_sexo, pc_talla, pc_peso, Clave) VALUES ('Juan López', '1990-01-15', '', '5551234567', 'Centro', '', '', '', 1, '170', '70', 'C001')");
             Ejecutar("INSERT INTO productos (Clave, Descrip, Precio1, IVA) VALUES ('P001', 'Paracetamol 500 mg', 35.5, 0), ('P002', 'Amoxicilina 500 mg', 120, 0), ('L001', 'Biometría hemática', 150, 16), ('L002', 'Química sanguínea', 200, 16)");
+        }
+    }
+}
+
+namespace fenlalor.Tests
+{
+    static class Sesion
+    {
+        // Opens the main window and logs the doctor in through altcontra, as a user does.
+        public static formularios.frmprincipal Entrar(string clave = "M01", string codigo = "1234")
+        {
+            var p = new formularios.frmprincipal();
+            p.Show();
+            p.Campo<ComboBox>("cbxmedicos").SelectedValue = clave;
+            p.Clic("btnentrar");
+            var a = Formas.Abierta<formularios.alertas.altcontra>();
+            a.Escribir("txtcontra", codigo);
+            Dialogos.Responder(() => a.Clic("btnentrar"));
+            return p;
         }
     }
 }
