@@ -129,7 +129,13 @@ namespace fenlalor.Tests
 
         public static void Escribir(this Form f, string caja, string texto) { f.Campo<Control>(caja).Text = texto; }
 
-        public static void Clic(this Form f, string boton) { f.Campo<Button>(boton).PerformClick(); }
+        // A button, or a picture box that acts as one, when the user can reach it.
+        public static void Clic(this Form f, string boton)
+        {
+            var c = f.Campo<Control>(boton);
+            if (c is Button b) b.PerformClick();
+            else if (c.Visible && c.Enabled) c.Llamar("OnClick", EventArgs.Empty);
+        }
 
         public static object Llamar(this object o, string metodo, params object[] args)
         {

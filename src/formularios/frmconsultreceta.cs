@@ -685,12 +685,12 @@ namespace fenlalor.formularios
             MySqlCommand cmd = new MySqlCommand();
             cmd.Connection = conexion;
             cmd.CommandText = "UPDATE ordenlab SET Resultados=@Resultados, Trajo_estudios=@Trajo_estudios  WHERE folio_orden = @folio_orden AND folio_receta = @folio_receta ";
-            cmd.Prepare();
             cmd.Parameters.Add("@Resultados", MySqlDbType.MediumBlob, avatar.Length).Value = avatar;
             Boolean Trajo_estudios = true;
             cmd.Parameters.AddWithValue("@Trajo_estudios", Trajo_estudios);
             cmd.Parameters.AddWithValue("@folio_orden", folio_orden);
             cmd.Parameters.AddWithValue("@folio_receta", folio_receta);
+            cmd.Prepare();
             int Exec = cmd.ExecuteNonQuery();
 
             if (Exec != 0)
@@ -723,7 +723,6 @@ namespace fenlalor.formularios
             cmd.CommandText = "UPDATE recetas1 SET  " +
             " sintomas=@sintomas, observaciones=@observaciones, diagnostico=@diagnostico, TA=@TA, temperatura=@temperatura " +
             " WHERE id_receta = @id_receta AND folio = @folio ";
-            cmd.Prepare();
             cmd.Parameters.AddWithValue("@sintomas", txtsintomas.Text);
             cmd.Parameters.AddWithValue("@observaciones", txtobservaciones.Text);
             cmd.Parameters.AddWithValue("@diagnostico", txtdiagnostico.Text);
@@ -731,6 +730,7 @@ namespace fenlalor.formularios
             cmd.Parameters.AddWithValue("@temperatura", txttemp.Text);
             cmd.Parameters.AddWithValue("@id_receta", id_receta.ToString());
             cmd.Parameters.AddWithValue("@folio", folio_receta);
+            cmd.Prepare();
             int Exec = cmd.ExecuteNonQuery();
 
             if (Exec != 0)
@@ -1139,11 +1139,11 @@ namespace fenlalor.formularios
                 cmd.Connection = conexion;
                 cmd.CommandText = "UPDATE recetas1 SET folio_orden=@folio_orden" +
                 " WHERE id_receta = @id_receta AND folio = @folio ";
-                cmd.Prepare();
 
                 cmd.Parameters.AddWithValue("@folio_orden", insert_ordenlab);
                 cmd.Parameters.AddWithValue("@id_receta", id_receta.ToString());
                 cmd.Parameters.AddWithValue("@folio", folio_receta);
+                cmd.Prepare();
                 int Exec = cmd.ExecuteNonQuery();
                 if (Exec != 0)
                 {

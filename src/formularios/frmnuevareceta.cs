@@ -435,8 +435,8 @@ namespace fenlalor.formularios
                     MySqlCommand cmd = new MySqlCommand();
                     cmd.Connection = conn;
                     cmd.CommandText = "UPDATE admonmedicos SET Contenido=@Contenido WHERE Dato = 'Folio Consultas'";
-                    cmd.Prepare();
                     cmd.Parameters.AddWithValue("@Contenido", folio_actual);
+                    cmd.Prepare();
                     int insert = cmd.ExecuteNonQuery();
 
                     // txtfoliorec and Nombre_Preticket are only filled when the counter row was
@@ -584,8 +584,8 @@ namespace fenlalor.formularios
                     MySqlCommand cmd = new MySqlCommand();
                     cmd.Connection = conn;
                     cmd.CommandText = "UPDATE sistema SET Contenido=@Contenido WHERE Dato = 'PREVENTA'";
-                    cmd.Prepare();
                     cmd.Parameters.AddWithValue("@Contenido", folio_preticket);
+                    cmd.Prepare();
                     int insert = cmd.ExecuteNonQuery();
                     if (insert == 0)
                     {
@@ -740,7 +740,6 @@ namespace fenlalor.formularios
                 MySqlCommand cmd = new MySqlCommand();
                 cmd.Connection = conn;
                 cmd.CommandText = "INSERT INTO recetas1 (id_receta, folio, fecha, pc_nombre,TA,temperatura,sintomas,diagnostico, Vendedor, folio_orden, sucursal, Clave, edad, peso, talla, receta_concluida, motivo, folio_preticket, nombre_preticket, observaciones) VALUES(0, @folio, @fecha, @pc_nombre,@TA,@temperatura,@sintomas,@diagnostico, @Vendedor, @folio_orden, @sucursal, @Clave, @edad, @peso, @talla, @receta_concluida, @motivo, @folio_preticket, @nombre_preticket, @observaciones)";
-                cmd.Prepare();
 
                 cmd.Parameters.AddWithValue("@folio", txtfoliorec.Text);
                 cmd.Parameters.AddWithValue("@fecha", fecha);
@@ -769,6 +768,7 @@ namespace fenlalor.formularios
                 cmd.Parameters.AddWithValue("@observaciones", txtobservaciones.Text);
 
 
+                cmd.Prepare();
                 int insert = cmd.ExecuteNonQuery();
                 // guardar_prod, and with it the reports and enviar_datos, runs only if the
                 // recetas1 row was inserted.
@@ -784,7 +784,6 @@ namespace fenlalor.formularios
                         MySqlCommand cmd2 = new MySqlCommand();
                         cmd2.Connection = conn;
                         cmd2.CommandText = "UPDATE pacientes SET pc_talla=@pc_talla, pc_peso=@pc_peso WHERE pc_id = @pc_id";
-                        cmd2.Prepare();
                         // The patient's stored talla and peso are overwritten with this visit's
                         // values. A failure here is reported but does not stop the prescription
                         // from being saved.
@@ -792,6 +791,7 @@ namespace fenlalor.formularios
                         cmd2.Parameters.AddWithValue("@pc_peso", txtpeso.Text);
                         cmd2.Parameters.AddWithValue("@pc_id", id_paciente);
 
+                        cmd2.Prepare();
                         int insert2 = cmd2.ExecuteNonQuery();
 
                         if (insert2 == 0)
@@ -832,7 +832,6 @@ namespace fenlalor.formularios
                     MySqlCommand cmd = new MySqlCommand();
                     cmd.Connection = conn;
                     cmd.CommandText = "INSERT INTO prescripciones (id_med, Clave, Descrip, Frecuencia, Duracion, Via_Admin, Indicaciones, Precio_Prod, Cantidad, Importe, IVA, NumDePrecio, Folio_Receta, Vendedor, Tipo) VALUES(0, @Clave, @Descrip, @Frecuencia, @Duracion,@Via_Admin, @Indicaciones, @Precio_Prod, @Cantidad, @Importe, @IVA, @NumDePrecio, @Folio_Receta, @Vendedor, @Tipo)";
-                    cmd.Prepare();
 
                     cmd.Parameters.AddWithValue("@Clave", dgvmedicamento.Rows[i].Cells[0].Value.ToString());
                     cmd.Parameters.AddWithValue("@Descrip", dgvmedicamento.Rows[i].Cells[1].Value.ToString());
@@ -849,6 +848,7 @@ namespace fenlalor.formularios
                     cmd.Parameters.AddWithValue("@Vendedor", dgvmedicamento.Rows[i].Cells[12].Value.ToString());
                     cmd.Parameters.AddWithValue("@Tipo", dgvmedicamento.Rows[i].Cells[13].Value.ToString());
 
+                    cmd.Prepare();
                     int insert = cmd.ExecuteNonQuery();
                     if (insert != 0)
                     {
@@ -869,7 +869,6 @@ namespace fenlalor.formularios
                     MySqlCommand cmd = new MySqlCommand();
                     cmd.Connection = conn;
                     cmd.CommandText = "INSERT INTO tckpendientes (Folio, Vendedor, Hora, Codigo, Descripcion, Cantidad, Precio, Importe, IVA, VendedorReal, NumeroDePrecio, VendedorPartida, Nombre) VALUES(@Folio, @Vendedor, @Hora, @Codigo, @Descripcion, @Cantidad, @Precio, @Importe, @IVA, @VendedorReal, @NumeroDePrecio, @VendedorPartida, @Nombre)";
-                    cmd.Prepare();
 
                     cmd.Parameters.AddWithValue("@Folio", folio_preticket);
                     cmd.Parameters.AddWithValue("@Vendedor", Vendedor);
@@ -886,6 +885,7 @@ namespace fenlalor.formularios
                     cmd.Parameters.AddWithValue("@NumeroDePrecio", dgvmedicamento.Rows[i].Cells[10].Value.ToString());
                     cmd.Parameters.AddWithValue("@VendedorPartida", Vendedor);
                     cmd.Parameters.AddWithValue("@Nombre", Nombre_Preticket);
+                    cmd.Prepare();
                     int insert = cmd.ExecuteNonQuery();
 
                     if (insert == 0)

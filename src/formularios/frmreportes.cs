@@ -306,7 +306,6 @@ namespace fenlalor.formularios
 
                         cmd.Connection = cnn;
                         cmd.CommandText = "INSERT INTO reporteconsultas(Id, Folio_Receta, Fecha, Nombre_Paciente, Diagnostico, Vendedor, Edad, Motivo, Telefono, Sucursal) VALUES(0,  @Folio_Receta, @Fecha, @Nombre_Paciente, @Diagnostico, @Vendedor, @Edad, @Motivo, @Telefono, @Sucursal)";
-                        cmd.Prepare();
 
 
                         // Cells 0 to 8 follow the column order of the SELECT built in
@@ -324,6 +323,7 @@ namespace fenlalor.formularios
                         cmd.Parameters.AddWithValue("@Telefono", dgvresultado.Rows[i].Cells[7].Value.ToString());
                         cmd.Parameters.AddWithValue("@Sucursal", dgvresultado.Rows[i].Cells[8].Value.ToString());
 
+                        cmd.Prepare();
                         int n = cmd.ExecuteNonQuery();
                         if (n == 0)
                         {
