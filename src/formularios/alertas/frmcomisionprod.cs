@@ -30,6 +30,7 @@ namespace fenlalor.formularios.alertas
             {
                 // Al editar, el producto queda fijo.
                 lbltitulo.Text = "Editar Comisión";
+                icon1.IconChar = FontAwesome.Sharp.IconChar.Edit;
                 txtbuscar.Visible = false;
                 dgvproductos.Visible = false;
                 lblindicacion.Visible = false;
