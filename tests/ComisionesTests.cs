@@ -37,8 +37,8 @@ namespace fenlalor.Tests
             Ui.Run(() =>
             {
                 Bd.Preparar();
-                var f = new frmcomision_por_prod(); // TODO frmprincipal
-                f.Show();
+                Sesion.Entrar().Clic("btncomisiones");
+                var f = Formas.Abierta<frmcomision_por_prod>();
                 Dialogos.Responder(() => f.Evento("btnmedicamento_Click"), Llenar("amoxi 500", "10", 30));
                 Assert.Equal("P002|Amoxicilina 500 mg|10|" + Bd.Hoy + "|" + DateTime.Today.AddDays(30).ToString("yyyy-MM-dd"), Lista(f));
 
@@ -54,15 +54,16 @@ namespace fenlalor.Tests
             Ui.Run(() =>
             {
                 Bd.Preparar();
-                var f = new frmcomisionprod { comportamiento = 1 };
-                f.Show();
-                var d = Dialogos.Responder(() =>
+                Sesion.Entrar().Clic("btncomisiones");
+                var f = Formas.Abierta<frmcomision_por_prod>();
+                var d = Dialogos.Responder(() => f.Evento("btnmedicamento_Click"), g =>
                 {
-                    Llenar(null, "10", 1)(f);
-                    Llenar("P001", "diez", 1)(f);
-                    Llenar(null, "10", -1)(f);
+                    Llenar(null, "10", 1)(g);
+                    Llenar("P001", "diez", 1)(g);
+                    Llenar(null, "10", -1)(g);
+                    g.Clic("btncancelar");
                 });
-                Assert.Equal(new[] { "No se ha seleccionado un producto.", "La comisión debe ser un número.", "La fecha final no puede ser anterior a la fecha inicial." }, d.Vistos);
+                Assert.Equal(new[] { "No se ha seleccionado un producto.", "La comisión debe ser un número.", "La fecha final no puede ser anterior a la fecha inicial." }, d.Vistos.Skip(1));
                 Assert.Equal("0", Bd.Valor("SELECT COUNT(*) FROM productoscomision"));
             });
         }
