@@ -1086,6 +1086,7 @@ namespace fenlalor.formularios
                     lab.folio_consult = int.Parse(txtfoliorec.Text);
                     lab.fec_consult = txtfecrec.Text;
                     lab.suc_consult = txtsucrec.Text;
+                    lab.medico = txtvendedor.Text;
                     lab.Vendedor = Vendedor;
                     lab.Usuario_PZ = Usuario_PZ;
                     lab.folio_preticket = int.Parse(folio_preticket);
