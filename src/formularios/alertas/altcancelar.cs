@@ -2,9 +2,11 @@ using System.Windows.Forms;
 
 namespace fenlalor.formularios.alertas
 {
-    // PLACEHOLDER: to be replaced by the real form.
     public partial class altcancelar : Form
     {
-
+        public altcancelar()
+        {
+            InitializeComponent();
+        }
     }
 }

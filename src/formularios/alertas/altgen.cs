@@ -1,10 +1,20 @@
+using System;
 using System.Windows.Forms;
 
 namespace fenlalor.formularios.alertas
 {
-    // PLACEHOLDER: to be replaced by the real form.
     public partial class altgen : Form
     {
         public string texto = "";
+
+        public altgen()
+        {
+            InitializeComponent();
+        }
+
+        private void altgen_Load(object sender, EventArgs e)
+        {
+            lbltexto.Text = texto;
+        }
     }
 }
