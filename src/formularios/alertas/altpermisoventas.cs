@@ -83,8 +83,7 @@ namespace fenlalor.formularios.alertas
             string MyConnectionString="";
             try
             {
-                Type objType = Type.GetTypeFromCLSID(Guid.Parse("924221AF-F835-4F6A-99E9-4F392E3F0775"));
-                dynamic display = Activator.CreateInstance(objType);
+                dynamic display = new PZP.UsuariosPZ();
                 if (Tiene_GenPZ)
                 {
                     MyConnectionString = "Server='" + Servidor_local + "' ; Database='generalseldazo' ; Uid='" + Usuario_local + "'; Password='" + Contra_local + "'; Port='" + Puerto_local + "'; SslMode=none; ";
@@ -189,8 +188,7 @@ namespace fenlalor.formularios.alertas
         {            
             conexion clscon = new conexion();
             MySqlConnection conn = clscon.conexionmysql();
-            Type objType = Type.GetTypeFromCLSID(Guid.Parse("924221AF-F835-4F6A-99E9-4F392E3F0775"));
-            dynamic display = Activator.CreateInstance(objType);
+            dynamic display = new PZP.UsuariosPZ();
             string u = txtusuario.Text;
             try
             {
