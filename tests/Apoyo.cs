@@ -124,7 +124,9 @@ namespace fenlalor.Tests
 
         public static T Campo<T>(this object o, string nombre)
         {
-            return (T)o.GetType().GetField(nombre, Todo).GetValue(o);
+            var t = o.GetType();
+            while (t.GetField(nombre, Todo) == null) t = t.BaseType;
+            return (T)t.GetField(nombre, Todo).GetValue(o);
         }
 
         public static void Escribir(this Form f, string caja, string texto) { f.Campo<Control>(caja).Text = texto; }

@@ -111,6 +111,7 @@ namespace fenlalor.Tests
                 var n = Abrir(false);
                 var d = Dialogos.Responder(() => n.Clic("btnregistrar"), Dialogos.OK, Dialogos.OK);
                 Assert.Equal("No se ha seleccionado un paciente.", d.Vistos[2]);
+                Assert.Equal("No se ha seleccionado un cliente.", Dialogos.Responder(() => n.Clic("btnhistorial")).Vistos.Single());
 
                 n = Abrir();
                 d = Dialogos.Responder(() => n.Clic("btnregistrar"), Dialogos.Cancelar, Dialogos.OK);
@@ -122,6 +123,7 @@ namespace fenlalor.Tests
                 Assert.Equal(2, d.Vistos.Count);
                 Assert.Equal("0", Bd.Valor("SELECT COUNT(*) FROM recetas1"));
 
+                Assert.True(Dialogos.Responder(() => n.Clic("btnhistorial")).Vio("no tiene consultas"));
                 n.Escribir("txtdiagnostico", "");
                 d = Dialogos.Responder(() => n.Clic("btnregistrar"), Dialogos.OK, Dialogos.OK);
                 Assert.Contains("campos obligatorios", d.Vistos[2]);

@@ -85,11 +85,15 @@ namespace fenlalor.Tests
                 using (var b = new Bitmap(4, 3)) b.Save(png);
                 Dialogos.Responder(() => c.Clic("btnimagen"), f =>
                 {
-                    c.Campo<OpenFileDialog>("openFileDialog1").FileName = png;
-                    f.DialogResult = DialogResult.OK;
+                    // Mono's file dialog fills its view after it shows.
+                    for (int i = 0; i < 5; i++) { System.Threading.Thread.Sleep(100); Application.DoEvents(); }
+                    var dialogo = c.Campo<OpenFileDialog>("openFileDialog1");
+                    dialogo.Campo<ComboBox>("fileNameComboBox").Text = png;
+                    dialogo.Campo<Button>("openSaveButton").PerformClick();
                 });
                 Assert.Equal("True", Bd.Valor("SELECT Trajo_estudios FROM ordenlab"));
-                c.Clic("btnimagen");
+                var dv = Dialogos.Responder(() => c.Clic("btnimagen"));
+                Assert.True(dv.Vistos.Count == 0, string.Join("|", dv.Vistos));
                 Assert.Equal(4, Formas.Abierta<frmimg>().Campo<PictureBox>("pbresultados").Image.Width);
             });
         }
@@ -104,6 +108,7 @@ namespace fenlalor.Tests
                 foreach (var caso in new[] { Tuple.Create("M02", 0, true, "no corresponde al mismo médico"), Tuple.Create("M01", 1, true, "la fecha"), Tuple.Create("M01", 0, false, "ya serealizó la venta") })
                 {
                     Bd.Ejecutar("DELETE FROM recetas1");
+                    Bd.Ejecutar("DELETE FROM tckpendientes");
                     Receta(caso.Item1, caso.Item2, caso.Item3);
                     var d = Dialogos.Responder(() => p.ejecutar_hist_pt2(Bd.Valor("SELECT id_receta FROM recetas1"), "5", caso.Item1));
                     Assert.True(d.Vio(caso.Item4), string.Join("|", d.Vistos));
