@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace FontAwesome.Sharp
 {
-    public enum IconChar { None, CheckCircle, Edit, FileMedicalAlt, Key, Microscope, PlusCircle, Print, Search, SignOutAlt, Stethoscope, TimesCircle, Undo, UserMd, ExclamationTriangle, QuestionCircle, Image }
+    public enum IconChar { CheckCircle, Edit, FileMedicalAlt, Key, Microscope, PlusCircle, Print, Search, SignOutAlt, Stethoscope, TimesCircle, Undo, UserMd, ExclamationTriangle, QuestionCircle, Image }
 
     public enum IconFont { Auto }
 
