@@ -1,3 +1,4 @@
+using System.Reflection;
 using Microsoft.Win32;
 using Xunit;
 
@@ -13,6 +14,9 @@ namespace fenlalor.Tests
                 LicenseChecker licencia = null;
                 var d = Dialogos.Responder(() => licencia = new LicenseChecker());
                 Assert.NotEqual(1, licencia.cerrar);
+                Assert.True(d.Vio("altlicencia"), string.Join("|", d.Vistos));
+                // The start ends there: it returns, with no main window running.
+                d = Dialogos.Responder(() => typeof(Program).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null));
                 Assert.True(d.Vio("altlicencia"), string.Join("|", d.Vistos));
 
                 // With the host installed and a serial, the licence server cannot be reached.
