@@ -60,8 +60,6 @@ namespace fenlalor.Tests
 
         Dialogos(Action<Form>[] r) { respuestas = new Queue<Action<Form>>(r); }
 
-        public int Pendientes { get { return respuestas.Count; } }
-
         public static Dialogos Responder(Action accion, params Action<Form>[] respuestas)
         {
             var d = new Dialogos(respuestas);
@@ -154,6 +152,17 @@ namespace fenlalor.Tests
             return Application.OpenForms.OfType<T>().LastOrDefault();
         }
 
+        // What the reports run by the action print, with its dialogs answered.
+        public static string Impreso(Action accion)
+        {
+            var salida = new StringWriter();
+            var antes = Console.Out;
+            Console.SetOut(salida);
+            try { Dialogos.Responder(accion); }
+            finally { Console.SetOut(antes); }
+            return salida.ToString();
+        }
+
         // Selects a row of a grid by the text of one of its cells.
         public static void Elegir(this Form f, string rejilla, int columna, string valor)
         {
@@ -198,6 +207,12 @@ namespace fenlalor.Tests
         {
             var t = Tabla(sql, valores);
             return t.Rows.Count == 0 ? null : t.Rows[0][0].ToString();
+        }
+
+        // A saved consultation of patient C001, at the start of the day dias days ago.
+        public static void Receta(int folio, string medico, int dias, int concluida = 1, int preticket = 0)
+        {
+            Ejecutar("INSERT INTO recetas1 (folio, fecha, pc_nombre, TA, temperatura, sintomas, diagnostico, Vendedor, folio_orden, sucursal, Clave, edad, peso, talla, receta_concluida, motivo, folio_preticket, nombre_preticket) VALUES (@p0, CURDATE() - INTERVAL @p2 DAY, 'Juan López', '120/80', '36', 'Tos', 'Gripe', @p1, 0, 'Sucursal', 'C001', '36', '70', '170', @p3, 'Consulta', @p4, @p0)", folio, medico, dias, concluida, preticket);
         }
 
         public static void Configurar(string archivo, string json)

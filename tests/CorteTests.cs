@@ -7,11 +7,6 @@ namespace fenlalor.Tests
 {
     public class CorteTests
     {
-        static void Receta(int folio, string medico, int concluida)
-        {
-            Bd.Ejecutar("INSERT INTO recetas1 (folio, fecha, pc_nombre, TA, temperatura, sintomas, diagnostico, Vendedor, folio_orden, sucursal, Clave, edad, peso, talla, receta_concluida, motivo, folio_preticket) VALUES (@p0, CONCAT(CURDATE(), ' 00:00:00'), 'Juan López', '120/80', '36', 's', 'd', @p1, 0, 'Sucursal', 'C001', '36', '70', '170', @p2, 'Consulta', 0)", folio, medico, concluida);
-        }
-
         static frmmodomanual Abrir(formularios.frmprincipal p, Dialogos[] d)
         {
             d[0] = Dialogos.Responder(() => p.Clic("btncorte"));
@@ -24,10 +19,10 @@ namespace fenlalor.Tests
             Ui.Run(() =>
             {
                 Bd.Preparar();
-                Receta(1, "M01", 1);
-                Receta(2, "M01", 1);
-                Receta(3, "M01", 0);
-                Receta(4, "M02", 1);
+                Bd.Receta(1, "M01", 0);
+                Bd.Receta(2, "M01", 0);
+                Bd.Receta(3, "M01", 0, 0);
+                Bd.Receta(4, "M02", 0);
                 var p = Sesion.Entrar();
                 var d = new Dialogos[1];
 

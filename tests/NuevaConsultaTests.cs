@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using fenlalor.formularios;
@@ -84,11 +83,7 @@ namespace fenlalor.Tests
                 Estudio("L001");
                 Assert.Equal("Editar Estudios", n.Campo<Button>("btnestudios").Text);
 
-                var salida = new StringWriter();
-                var antes = Console.Out;
-                Console.SetOut(salida);
-                try { Dialogos.Responder(() => n.Clic("btnregistrar")); }
-                finally { Console.SetOut(antes); }
+                var salida = Formas.Impreso(() => n.Clic("btnregistrar"));
 
                 var r = Bd.Tabla("SELECT folio, Vendedor, folio_orden, folio_preticket, nombre_preticket, receta_concluida, Clave, motivo, peso FROM recetas1").Rows;
                 Assert.Equal(1, r.Count);
@@ -96,8 +91,8 @@ namespace fenlalor.Tests
                 Assert.Equal("72", Bd.Valor("SELECT pc_peso FROM pacientes"));
                 Assert.Equal("L001 ord 1 150 M01|P002 rec 2 240 M01", string.Join("|", Bd.Tabla("SELECT Clave, Tipo, Cantidad, Importe, Vendedor FROM prescripciones WHERE Folio_Receta = 1 ORDER BY id_med").Rows.Cast<System.Data.DataRow>().Select(x => string.Join(" ", x.ItemArray))));
                 Assert.Equal("P002 2 240 1|L001 1 150 1", string.Join("|", Bd.Tabla("SELECT Codigo, Cantidad, Importe, Nombre FROM tckpendientes WHERE Folio = 1 ORDER BY Codigo DESC").Rows.Cast<System.Data.DataRow>().Select(x => string.Join(" ", x.ItemArray))));
-                Assert.Contains("Reporte receta.rpt: {recetas1.folio} = 1", salida.ToString());
-                Assert.Contains("Reporte ordenlab.rpt: {ordenlab.folio_orden} = 1", salida.ToString());
+                Assert.Contains("Reporte receta.rpt: {recetas1.folio} = 1", salida);
+                Assert.Contains("Reporte ordenlab.rpt: {ordenlab.folio_orden} = 1", salida);
                 Assert.Equal("1", Formas.Abierta<frmconsultreceta>().Campo<TextBox>("txtfoliorec").Text);
             });
         }

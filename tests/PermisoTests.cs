@@ -16,12 +16,8 @@ namespace fenlalor.Tests
             {
                 f.Escribir("txtusuario", usuario);
                 f.Escribir("txtcontra", codigo);
-                // Clicked after the answer returns, so that the warning it opens is answered too.
-                f.BeginInvoke((Action)(() =>
-                {
-                    f.Clic("btnentrar");
-                    if (f.DialogResult == DialogResult.None) f.Clic("btncancelar");
-                }));
+                f.Clic("btnentrar");
+                if (f.DialogResult == DialogResult.None) f.Clic("btncancelar");
             }, Dialogos.OK);
             return r + string.Join("", d.Vistos.GetRange(1, d.Vistos.Count - 1));
         }

@@ -12,20 +12,10 @@ namespace fenlalor.Tests
         // A saved consultation of folio 5 with one product and its ticket line under preticket 9.
         static void Receta(string medico, int dias, bool ticket)
         {
-            Bd.Ejecutar("INSERT INTO recetas1 (folio, fecha, pc_nombre, TA, temperatura, sintomas, diagnostico, Vendedor, folio_orden, sucursal, Clave, edad, peso, talla, receta_concluida, motivo, folio_preticket, nombre_preticket) VALUES (5, NOW() - INTERVAL @p1 DAY, 'Juan López', '120/80', '36', 'Tos', 'Gripe', @p0, 0, 'Sucursal', 'C001', '36', '70', '170', 1, 'Consulta', 9, '5')", medico, dias);
+            Bd.Receta(5, medico, dias, 1, 9);
             Bd.Ejecutar("INSERT INTO prescripciones (Clave, Descrip, Frecuencia, Duracion, Via_Admin, Indicaciones, Precio_Prod, Cantidad, Importe, IVA, NumDePrecio, Folio_Receta, Vendedor, Tipo) VALUES ('P001', 'Paracetamol 500 mg', 'Cada 8 horas', '3 días', 'Oral', '', 35.5, 2, 71, 0, 1, 5, @p0, 'rec')", medico);
             if (ticket)
                 Bd.Ejecutar("INSERT INTO tckpendientes (Folio, Vendedor, Hora, Codigo, Descripcion, Cantidad, Precio, Importe, IVA, VendedorReal, NumeroDePrecio, VendedorPartida, Nombre) VALUES (9, @p0, '10:00', 'P001', 'Paracetamol 500 mg', 2, 35.5, 71, 0, @p0, 1, @p0, '5')", medico);
-        }
-
-        static string Imprimir(Action accion)
-        {
-            var salida = new StringWriter();
-            var antes = Console.Out;
-            Console.SetOut(salida);
-            try { Dialogos.Responder(accion); }
-            finally { Console.SetOut(antes); }
-            return salida.ToString();
         }
 
         [Fact]
@@ -57,7 +47,7 @@ namespace fenlalor.Tests
                 c.Escribir("txtdiagnostico", "Faringitis");
                 Dialogos.Responder(() => c.Clic("btncrear"));
                 Assert.Equal("Faringitis", Bd.Valor("SELECT diagnostico FROM recetas1"));
-                var salida = Imprimir(() => c.Clic("btncrear"));
+                var salida = Formas.Impreso(() => c.Clic("btncrear"));
                 Assert.Contains("Reporte receta.rpt: {recetas1.folio} = 5", salida);
                 Assert.Contains("Reporte receta_copia.rpt", salida);
 
@@ -78,7 +68,7 @@ namespace fenlalor.Tests
                 Assert.Equal("1", Bd.Valor("SELECT folio_orden FROM recetas1"));
                 Assert.Equal("1", c.Campo<TextBox>("txtordenlab").Text);
                 Assert.Equal(1, c.Campo<DataGridView>("dgvmedicamento_2").RowCount);
-                Assert.Contains("Reporte ordenlab.rpt: {ordenlab.folio_orden} = 1 and {ordenlab.Vendedor} = 'M01'", Imprimir(() => c.Clic("btnorden")));
+                Assert.Contains("Reporte ordenlab.rpt: {ordenlab.folio_orden} = 1 and {ordenlab.Vendedor} = 'M01'", Formas.Impreso(() => c.Clic("btnorden")));
 
                 // The results image is uploaded, then shown.
                 string png = Path.GetFullPath("resultados.png");
