@@ -1,5 +1,5 @@
 // Stand-in for FontAwesome.Sharp (not served by NuGet here): the icon controls keep the values
-// the designers set; the icons themselves are decoration and are not drawn.
+// the designers set; an IconPictureBox draws a plain circle in its IconColor in place of the glyph.
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -27,5 +27,14 @@ namespace FontAwesome.Sharp
         public Color IconColor { get; set; }
         public IconFont IconFont { get; set; }
         public int IconSize { get; set; }
+
+        protected override void OnPaint(PaintEventArgs pe)
+        {
+            base.OnPaint(pe);
+            int lado = System.Math.Min(Width, Height) - 4;
+            if (lado <= 0) return;
+            using (var pluma = new Pen(IconColor, 2))
+                pe.Graphics.DrawEllipse(pluma, (Width - lado) / 2, (Height - lado) / 2, lado, lado);
+        }
     }
 }

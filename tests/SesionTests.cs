@@ -17,6 +17,13 @@ namespace fenlalor.Tests
             {
                 Bd.Preparar();
                 var p = Sesion.Entrar("M01", "1234");
+                var encabezado = p.Campo<Panel>("pnlencabezado");
+                var arriba = encabezado.RectangleToScreen(encabezado.ClientRectangle);
+                foreach (var nombre in new[] { "cbxmedicos", "btnentrar" })
+                {
+                    var c = p.Campo<Control>(nombre);
+                    Assert.False(arriba.IntersectsWith(c.RectangleToScreen(c.ClientRectangle)), nombre + " queda bajo el encabezado");
+                }
 
                 var token = JsonConvert.DeserializeObject<medicos>(File.ReadAllText("tokenvendedor.json"));
                 Assert.Equal(new object[] { "M01", "M01", "Dra. Ana Ruiz", 12345, "UNAM" }, new object[] { token.Clave, token.Usuario, token.Nombre, token.Cedula, token.universidad });
