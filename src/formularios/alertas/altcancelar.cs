@@ -1,8 +1,6 @@
-using System.Windows.Forms;
-
 namespace fenlalor.formularios.alertas
 {
-    public partial class altcancelar : Form
+    public partial class altcancelar : altconfirmar
     {
         public altcancelar()
         {

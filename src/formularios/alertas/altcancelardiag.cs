@@ -1,8 +1,6 @@
-using System.Windows.Forms;
-
 namespace fenlalor.formularios.alertas
 {
-    public partial class altcancelardiag : Form
+    public partial class altcancelardiag : altconfirmar
     {
         public altcancelardiag()
         {

@@ -1,8 +1,6 @@
-using System.Windows.Forms;
-
 namespace fenlalor.formularios.alertas
 {
-    public partial class alteditarreceta : Form
+    public partial class alteditarreceta : altconfirmar
     {
         public alteditarreceta()
         {

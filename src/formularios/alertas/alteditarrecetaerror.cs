@@ -1,8 +1,6 @@
-using System.Windows.Forms;
-
 namespace fenlalor.formularios.alertas
 {
-    public partial class alteditarrecetaerror : Form
+    public partial class alteditarrecetaerror : altconfirmar
     {
         public alteditarrecetaerror()
         {

@@ -1,8 +1,6 @@
-using System.Windows.Forms;
-
 namespace fenlalor.formularios.alertas
 {
-    public partial class altordenlab : Form
+    public partial class altordenlab : altconfirmar
     {
         public altordenlab()
         {

@@ -1,8 +1,6 @@
-using System.Windows.Forms;
-
 namespace fenlalor.formularios.alertas
 {
-    public partial class altprescrip : Form
+    public partial class altprescrip : altconfirmar
     {
         public altprescrip()
         {
