@@ -329,6 +329,25 @@ namespace fenlalor.clases
             }
         }
         /// <summary>
+        /// Adds one to the admonmedicos counter Dato (as frmnuevareceta.folio_receta does with the
+        /// consultations) and returns the new folio; used for the lab orders and the cortes.
+        /// </summary>
+        public int siguiente_folio(MySqlConnection conn, string dato)
+        {
+            MySqlCommand cmd = new MySqlCommand("SELECT Contenido FROM admonmedicos WHERE Dato = @dato", conn);
+            cmd.Parameters.AddWithValue("@dato", dato);
+            object actual = cmd.ExecuteScalar();
+            int folio = (actual == null ? 0 : int.Parse(actual.ToString())) + 1;
+            cmd = new MySqlCommand("UPDATE admonmedicos SET Contenido=@Contenido WHERE Dato = @dato", conn);
+            cmd.Parameters.AddWithValue("@Contenido", folio);
+            cmd.Parameters.AddWithValue("@dato", dato);
+            if (cmd.ExecuteNonQuery() == 0)
+            {
+                throw new Exception("Control de los folios: " + dato + ".");
+            }
+            return folio;
+        }
+        /// <summary>
         /// Seeds the default ADMIN doctor and ADMIN seller if they are missing, then the default
         /// user when configpz.json reports Tiene_PZ.
         /// </summary>

@@ -43,15 +43,7 @@ namespace fenlalor.formularios
             MySqlConnection conn = b.conexionmysql();
             try
             {
-                MySqlDataAdapter adapter = new MySqlDataAdapter(new MySqlCommand("SELECT Clave, Descrip, Precio1, IVA FROM productos ORDER BY Descrip", conn));
-                DataTable dt = new DataTable();
-                adapter.Fill(dt);
-                filtro = dt.DefaultView;
-                dgvproductos.DataSource = filtro;
-                // btnagregar_Click lee las celdas por posición: 0 Clave, 1 Descrip, 2 Precio1, 3 IVA.
-                dgvproductos.Columns[1].HeaderText = "Descripción";
-                dgvproductos.Columns[1].Width = 300;
-                dgvproductos.Columns[2].HeaderText = "Precio";
+                filtro = frmproductos.catalogo(dgvproductos, conn);
 
                 if (comportamiento == 2)
                 {
@@ -70,21 +62,9 @@ namespace fenlalor.formularios
             conn.Close();
         }
 
-        // Cada palabra escrita debe aparecer en la clave o en la descripción; las palabras se unen
-        // con AND, como en la búsqueda de pacientes de frmnuevareceta.
         private void txtbuscar_KeyUp(object sender, KeyEventArgs e)
         {
-            string FL = "";
-            foreach (string palabras in txtbuscar.Text.Split(' '))
-            {
-                string palabra = palabras.Replace("'", "''");
-                if (FL.Length != 0)
-                {
-                    FL = FL + "AND";
-                }
-                FL = FL + "(Clave LIKE '%" + palabra + "%' OR Descrip LIKE '%" + palabra + "%')";
-            }
-            filtro.RowFilter = FL;
+            filtro.RowFilter = frmproductos.filtro_palabras(txtbuscar.Text);
         }
 
         // Pasa el estudio elegido a los seleccionados y su descripción al texto de la orden.
@@ -114,7 +94,7 @@ namespace fenlalor.formularios
                 MySqlCommand cmd;
                 if (comportamiento == 1)
                 {
-                    orden = folio_ordenlab(conn).ToString();
+                    orden = b.siguiente_folio(conn, "Folio Ordenlab").ToString();
                     cmd = new MySqlCommand("INSERT INTO ordenlab (folio_orden, Estudios, folio_receta, Trajo_estudios, Resultados, Vendedor, fecha_orden, folio_preticket, nombre_preticket) VALUES(@folio_orden, @Estudios, @folio_receta, 0, @Resultados, @Vendedor, @fecha_orden, @folio_preticket, @nombre_preticket)", conn);
                     cmd.Parameters.AddWithValue("@Resultados", new byte[0]);
                     cmd.Parameters.AddWithValue("@Vendedor", medico);
@@ -148,21 +128,6 @@ namespace fenlalor.formularios
                 conn.Close();
                 MessageBox.Show("Error al momento de guardar la orden de laboratorio. \r\n" + ex);
             }
-        }
-
-        // Controla el folio único de cada orden, como frmnuevareceta.folio_receta con las consultas.
-        private int folio_ordenlab(MySqlConnection conn)
-        {
-            MySqlCommand cmd = new MySqlCommand("SELECT Contenido FROM admonmedicos WHERE Dato = 'Folio Ordenlab'", conn);
-            object actual = cmd.ExecuteScalar();
-            int folio = (actual == null ? 0 : int.Parse(actual.ToString())) + 1;
-            cmd = new MySqlCommand("UPDATE admonmedicos SET Contenido=@Contenido WHERE Dato = 'Folio Ordenlab'", conn);
-            cmd.Parameters.AddWithValue("@Contenido", folio);
-            if (cmd.ExecuteNonQuery() == 0)
-            {
-                throw new Exception("Control de los folios de las Ordenes de Laboratorio.");
-            }
-            return folio;
         }
 
         // Cada estudio elegido es una línea 'ord' de la prescripción y una línea del preticket, con

@@ -164,11 +164,7 @@ namespace fenlalor.formularios
                 }
                 double Total_Corte = consultas * pago;
 
-                cmd = new MySqlCommand("SELECT Contenido FROM admonmedicos WHERE Dato = 'Folio Cortes'", conn);
-                int folio = int.Parse(cmd.ExecuteScalar().ToString()) + 1;
-                cmd = new MySqlCommand("UPDATE admonmedicos SET Contenido = @Contenido WHERE Dato = 'Folio Cortes'", conn);
-                cmd.Parameters.AddWithValue("@Contenido", folio);
-                cmd.ExecuteNonQuery();
+                int folio = b.siguiente_folio(conn, "Folio Cortes");
 
                 cmd = new MySqlCommand("INSERT INTO cortemedicos (Vendedor, Total_Corte, Comentario, Fecha, Hora, Folio) VALUES(@Vendedor, @Total_Corte, @Comentario, @Fecha, @Hora, @Folio)", conn);
                 cmd.Parameters.AddWithValue("@Vendedor", Clave_med);

@@ -30,16 +30,7 @@ namespace fenlalor.formularios
         {
             try
             {
-                MySqlConnection conn = b.conexionmysql();
-                MySqlDataAdapter adapter = new MySqlDataAdapter(new MySqlCommand("SELECT Clave, Descrip, Precio1, IVA FROM productos ORDER BY Descrip", conn));
-                DataTable dt = new DataTable();
-                adapter.Fill(dt);
-                filtro = dt.DefaultView;
-                dgvproductos.DataSource = filtro;
-                // Agregar lee las celdas por posición: 0 Clave, 1 Descrip, 2 Precio1, 3 IVA.
-                dgvproductos.Columns[1].HeaderText = "Descripción";
-                dgvproductos.Columns[1].Width = 300;
-                dgvproductos.Columns[2].HeaderText = "Precio";
+                filtro = catalogo(dgvproductos, b.conexionmysql());
             }
             catch (Exception ex)
             {
@@ -47,12 +38,27 @@ namespace fenlalor.formularios
             }
         }
 
+        // Catálogo de productos en la tabla dada; también lo usa frmlaboratorio.
+        // Agregar lee las celdas por posición: 0 Clave, 1 Descrip, 2 Precio1, 3 IVA.
+        internal static DataView catalogo(DataGridView dgv, MySqlConnection conn)
+        {
+            MySqlDataAdapter adapter = new MySqlDataAdapter(new MySqlCommand("SELECT Clave, Descrip, Precio1, IVA FROM productos ORDER BY Descrip", conn));
+            DataTable dt = new DataTable();
+            adapter.Fill(dt);
+            dgv.DataSource = dt.DefaultView;
+            dgv.Columns[1].HeaderText = "Descripción";
+            dgv.Columns[1].Width = 300;
+            dgv.Columns[2].HeaderText = "Precio";
+            return dt.DefaultView;
+        }
+
         // Cada palabra escrita debe aparecer en la clave o en la descripción; las palabras se unen
-        // con AND, como en la búsqueda de pacientes de frmnuevareceta.
-        private void txtbuscar_KeyUp(object sender, KeyEventArgs e)
+        // con AND, como en la búsqueda de pacientes de frmnuevareceta. También la usan
+        // frmlaboratorio y frmcomisionprod.
+        internal static string filtro_palabras(string texto)
         {
             string FL = "";
-            foreach (string palabras in txtbuscar.Text.Split(' '))
+            foreach (string palabras in texto.Split(' '))
             {
                 string palabra = palabras.Replace("'", "''");
                 if (FL.Length != 0)
@@ -61,7 +67,12 @@ namespace fenlalor.formularios
                 }
                 FL = FL + "(Clave LIKE '%" + palabra + "%' OR Descrip LIKE '%" + palabra + "%')";
             }
-            filtro.RowFilter = FL;
+            return FL;
+        }
+
+        private void txtbuscar_KeyUp(object sender, KeyEventArgs e)
+        {
+            filtro.RowFilter = filtro_palabras(txtbuscar.Text);
         }
 
         // Para revisar que la prescripción no tenga campos vacios.

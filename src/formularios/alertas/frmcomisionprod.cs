@@ -59,20 +59,9 @@ namespace fenlalor.formularios.alertas
             }
         }
 
-        // Cada palabra debe aparecer en la clave o en la descripción.
         private void txtbuscar_KeyUp(object sender, KeyEventArgs e)
         {
-            string FL = "";
-            foreach (string palabras in txtbuscar.Text.Split(' '))
-            {
-                string palabra = palabras.Replace("'", "''");
-                if (FL.Length != 0)
-                {
-                    FL += "AND";
-                }
-                FL += "(Clave LIKE '%" + palabra + "%' OR Descrip LIKE '%" + palabra + "%')";
-            }
-            filtro.RowFilter = FL;
+            filtro.RowFilter = frmproductos.filtro_palabras(txtbuscar.Text);
         }
 
         private void dgvproductos_DoubleClick(object sender, EventArgs e)
