@@ -110,8 +110,10 @@ namespace fenlalor.Tests
         // Common answers.
         public static Action<Form> Con(DialogResult r) { return f => f.DialogResult = r; }
         public static readonly Action<Form> OK = Con(DialogResult.OK);
-        public static readonly Action<Form> Si = Con(DialogResult.Yes);
-        public static readonly Action<Form> No = Con(DialogResult.No);
+        // "Sí" and "No" click the shown button that reads so, as the user does.
+        public static Action<Form> Pulsar(string texto) { return f => Todos(f).OfType<Button>().Single(b => b.Visible && b.Text == texto).PerformClick(); }
+        public static readonly Action<Form> Si = Pulsar("Sí");
+        public static readonly Action<Form> No = Pulsar("No");
         public static readonly Action<Form> Cancelar = Con(DialogResult.Cancel);
     }
 
