@@ -53,6 +53,13 @@ namespace fenlalor.Tests
                 d[0] = Dialogos.Responder(() => m.Clic("btnaceptar"));
                 Assert.True(d[0].Vio("por favor seleccione otra fecha y otro lapso"), string.Join("|", d[0].Vistos));
                 Assert.Equal("1", Bd.Valor("SELECT COUNT(*) FROM cortemedicos"));
+
+                // A past day's cut moves the start; going back to today looks at today's cut again.
+                Bd.Ejecutar("INSERT INTO cortemedicos (Vendedor, Total_Corte, Comentario, Fecha, Hora, Folio) VALUES ('M01', 0, 'Anterior', CURDATE() - INTERVAL 2 DAY, '08:00:00', 9)");
+                Dialogos.Responder(() => { m.Campo<CheckBox>("cbxfechahoy").Checked = false; m.Campo<DateTimePicker>("fechaini").Value = DateTime.Today.AddDays(-2); });
+                Assert.Equal("08:01", m.Campo<DateTimePicker>("horaini").Value.ToString("HH:mm"));
+                Dialogos.Responder(() => m.Campo<CheckBox>("cbxfechahoy").Checked = true);
+                Assert.Equal(DateTime.Parse(hora).AddMinutes(1).ToString("HH:mm"), m.Campo<DateTimePicker>("horaini").Value.ToString("HH:mm"));
             });
         }
     }

@@ -9,10 +9,12 @@ namespace fenlalor.Tests
     {
         // Opens the dialog as frmconsultreceta does; the user types and enters, and leaves with
         // Cancelar when the dialog stays open. Returns the answer and the texts of the warnings.
+        static altpermisoventas dialogo;
         static string Pedir(string usuario, string codigo)
         {
             var r = DialogResult.None;
-            var d = Dialogos.Responder(() => r = new altpermisoventas().ShowDialog(), f =>
+            dialogo = new altpermisoventas();
+            var d = Dialogos.Responder(() => r = dialogo.ShowDialog(), f =>
             {
                 f.Escribir("txtusuario", usuario);
                 f.Escribir("txtcontra", codigo);
@@ -32,7 +34,7 @@ namespace fenlalor.Tests
             Ui.Run(() =>
             {
                 Bd.Preparar();
-                Bd.Ejecutar("INSERT INTO usuarios (Nombre, Usuario, Codigo, AlE) VALUES ('Cajero', 'CAJA1', '4321', 3)");
+                Bd.Ejecutar("INSERT INTO usuarios (Nombre, Usuario, Codigo, AlE) VALUES ('Cajero', 'CAJA1', '4321', 3), ('Otro', 'CAJA2', '8765', 2)");
                 try
                 {
                     Pz(false);
@@ -40,6 +42,7 @@ namespace fenlalor.Tests
                     Assert.Equal(Advertencia, Pedir("M01", "0000"));
                     Pz(true);
                     Assert.Equal("Yes", Pedir("CAJA1", "4321"));
+                    Assert.Equal("CAJA1 4321 3", dialogo.usuario + " " + dialogo.Codigo + " " + dialogo.AccessLevel);
                     Assert.Equal(Advertencia, Pedir("CAJA1", "0000"));
                 }
                 finally { Pz(true); }

@@ -46,6 +46,18 @@ namespace fenlalor.Tests
                 var filas = Bd.Tabla("SELECT Folio_Receta, Vendedor, Nombre_Paciente, Telefono FROM reporteconsultas").Rows;
                 Assert.Equal(1, filas.Count);
                 Assert.Equal(new object[] { 4, "M02", "Juan López", "5551234567" }, filas[0].ItemArray);
+                Assert.Contains("PWD='fenlalor'", r.Campo<AxCrystal.AxCrystalReport>("axCrystalReport1").Connect);
+
+                // After a preview, a future end date is refused and today is taken; both go back
+                // to the first step.
+                Dialogos.Responder(() => r.Clic("btncerar"));
+                Assert.Equal(2, r.btn);
+                var fin = r.Campo<DateTimePicker>("fechafin");
+                Assert.True(Dialogos.Responder(() => fin.Value = DateTime.Today.AddDays(1)).Vio("aún no transcurre"));
+                Assert.Equal(1, r.btn);
+                Dialogos.Responder(() => r.Clic("btncerar"));
+                Assert.Empty(Dialogos.Responder(() => fin.Value = DateTime.Now).Vistos);
+                Assert.Equal(1, r.btn);
             });
         }
     }

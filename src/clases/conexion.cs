@@ -226,6 +226,7 @@ namespace fenlalor.clases
                             // A failure on one table is reported and the loop goes on with the
                             // next table.
                             MessageBox.Show("Error al crear la tabla: " + tbl_names[i] + " " + ex);
+                            conexionconex.Close();
                         }
                     }
                 }
@@ -582,10 +583,10 @@ namespace fenlalor.clases
             {
                 // Any error is ignored, including a missing index or table, so running it again
                 // does no harm and reports nothing.
+                conexion key1 = new conexion();
+                MySqlConnection conexion = key1.conexionmysql();
                 try
                 {
-                    conexion key1 = new conexion();
-                    MySqlConnection conexion = key1.conexionmysql();
                     conexion.Open();
                     MySqlCommand command = new MySqlCommand("ALTER TABLE clientes DROP INDEX Clave, ADD KEY Clave (Clave) USING BTREE;", conexion);
                     command.ExecuteNonQuery();
@@ -593,7 +594,7 @@ namespace fenlalor.clases
                 }
                 catch (Exception)
                 {
-
+                    conexion.Close();
                 }
             }
         }
@@ -635,14 +636,14 @@ namespace fenlalor.clases
                 FileInfo jlpz5 = new FileInfo(pathJLpz5);
                 jlpz5.CopyTo("C:\\JLpz5.dll", true);
                 //Archivo a archivo para regristrar la libreria en el equipo
-                string[] path = { "regsvr32 PZP.dll", "regsvr32 JLpz5.dll" };
+                string[] path = { "regsvr32 C:\\PZP.dll", "regsvr32 C:\\JLpz5.dll" };
                 for (int i = 0; i < path.Length; i++)
                 {
                     try
                     {
                         // Verb runas with UseShellExecute asks for elevation, because regsvr32
-                        // needs administrator rights. The regsvr32 commands name bare files and
-                        // run from System32 as the working directory.
+                        // needs administrator rights. The regsvr32 commands name the copies in the
+                        // drive root and run from System32 as the working directory.
                         ProcessStartInfo info_procesos = new ProcessStartInfo
                         {
                             UseShellExecute = true,

@@ -691,7 +691,15 @@ namespace fenlalor.formularios
             cmd.Parameters.AddWithValue("@folio_orden", folio_orden);
             cmd.Parameters.AddWithValue("@folio_receta", folio_receta);
             cmd.Prepare();
-            int Exec = cmd.ExecuteNonQuery();
+            int Exec = 0;
+            try
+            {
+                Exec = cmd.ExecuteNonQuery();
+            }
+            catch (Exception)
+            {
+                // Exec stays 0, so the save error below is shown.
+            }
 
             if (Exec != 0)
             {
@@ -955,8 +963,8 @@ namespace fenlalor.formularios
 
         /// <summary>
         /// The ticket line is removed first and the prescription row only after it succeeds. This
-        /// keeps tckpendientes and prescripciones in step. DELETE removes every ticket line that
-        /// matches all four values, so identical lines go together.
+        /// keeps tckpendientes and prescripciones in step. DELETE removes one ticket line that
+        /// matches all four values, as one prescription row goes.
         /// </summary>
         public void delete()
         {
@@ -973,7 +981,7 @@ namespace fenlalor.formularios
             try
             {
                 conexion.Open();
-                MySqlCommand cmd = new MySqlCommand("DELETE FROM tckpendientes WHERE Folio = @Folio AND Codigo = @Codigo AND Cantidad  = @Cantidad AND  Importe = @Importe ", conexion);
+                MySqlCommand cmd = new MySqlCommand("DELETE FROM tckpendientes WHERE Folio = @Folio AND Codigo = @Codigo AND Cantidad  = @Cantidad AND  Importe = @Importe LIMIT 1", conexion);
                 cmd.Parameters.AddWithValue("@Folio", folio_preticket);
                 cmd.Parameters.AddWithValue("@Codigo", Clave);
                 cmd.Parameters.AddWithValue("@Cantidad", Cantidad);
@@ -1071,8 +1079,8 @@ namespace fenlalor.formularios
         }
         /// <summary>
         /// btn_orden 1 opens frmlaboratorio to create an order; 2 opens it to edit folio_orden. lab
-        /// = this lets that form call ejecutar_lab back. folio_preticket must be numeric text for
-        /// int.Parse.
+        /// = this lets that form call ejecutar_lab back. An empty folio_preticket goes as 0, as
+        /// "0" does.
         /// </summary>
         private void abrir_lab()
         {
@@ -1089,7 +1097,7 @@ namespace fenlalor.formularios
                     lab.medico = txtvendedor.Text;
                     lab.Vendedor = Vendedor;
                     lab.Usuario_PZ = Usuario_PZ;
-                    lab.folio_preticket = int.Parse(folio_preticket);
+                    int.TryParse(folio_preticket, out lab.folio_preticket);
                     lab.Nombre_Preticket = nombre_preticket;
                     lab.hora = hora;
                     lab.lab = this;
@@ -1102,7 +1110,7 @@ namespace fenlalor.formularios
                     lab.medico = txtvendedor.Text;
                     lab.Vendedor = Vendedor;
                     lab.Usuario_PZ = Usuario_PZ;
-                    lab.folio_preticket = int.Parse(folio_preticket);
+                    int.TryParse(folio_preticket, out lab.folio_preticket);
                     lab.Nombre_Preticket = nombre_preticket;
                     lab.hora = hora;
                     lab.lab = this;
@@ -1132,9 +1140,9 @@ namespace fenlalor.formularios
         /// </summary>
         private void add_ordenlab()
         {
+            MySqlConnection conexion = b.conexionmysql();
             try
             {
-                MySqlConnection conexion = b.conexionmysql();
                 conexion.Open();
                 MySqlCommand cmd = new MySqlCommand();
                 cmd.Connection = conexion;
@@ -1162,7 +1170,7 @@ namespace fenlalor.formularios
             catch (Exception e)
             {
                 MessageBox.Show("La orden de laboratorio no se añadió a la receta correctamente. \r\n" + e);
-
+                conexion.Close();
             }
         }
        

@@ -717,7 +717,8 @@ namespace fenlalor.formularios
                     {
                         // Para obtener el total de la receta.
                         int row = dgvmedicamento.RowCount;
-                        // Unlike total(), total_receta is not reset here, so it keeps this sum.
+                        // Reset first, as total() does, so a second try does not add the sum again.
+                        this.total_receta = 0;
                         for (int i = 0; i < row; i++)
                         {
                             this.total_receta += float.Parse(dgvmedicamento.Rows[i].Cells[8].Value.ToString());
@@ -812,6 +813,7 @@ namespace fenlalor.formularios
             {
                 MessageBox.Show("Error al momento de crear la Receta. \r\n" + ex);
             }
+            conn.Close();
         }
 
         // Crear la prescripción (productos y medicamentos).
@@ -980,7 +982,8 @@ namespace fenlalor.formularios
 
                 MySqlDataReader myReader = comando.ExecuteReader();
                 // Cleared because this runs on every click of the combo; without it the list would
-                // repeat.
+                // repeat. The chosen reason is chosen again once the list is reloaded.
+                object elegido = cbxmotivo.SelectedItem;
                 cbxmotivo.Items.Clear();
                 while (myReader.Read())
                 {
@@ -994,6 +997,7 @@ namespace fenlalor.formularios
                         break;
                     }
                 }
+                cbxmotivo.SelectedItem = elegido;
                 conn.Close();
             }
             catch

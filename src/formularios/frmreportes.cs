@@ -14,7 +14,7 @@ namespace fenlalor.formularios
         DataView filtro;
         /// <summary>
         /// This is captured once when the form is built. The "today" query and the future-date
-        /// checks use this instant, so a form left open past midnight still uses the earlier day.
+        /// checks use its day, so a form left open past midnight still uses the earlier day.
         /// </summary>
         DateTime fechaActual = DateTime.Now;
 
@@ -192,7 +192,7 @@ namespace fenlalor.formularios
                 "SERVER='" + server_loc + "';" +
                 "DB='" + bdd_loc + "';" +
                 "UID='" + usu_loc + "';" +
-                "PWD=;";
+                "PWD='" + contra_loc + "';";
 
 
                 axCrystalReport1.Destination = Crystal.DestinationConstants.crptToWindow;
@@ -290,9 +290,9 @@ namespace fenlalor.formularios
         //inserta los datos
         private void insertar()
         {
+            MySqlConnection cnn = b.conexionmysql();
             try
             {
-                MySqlConnection cnn = b.conexionmysql();
                 if (dgvresultado.RowCount != 0)
                 {
                     // Without the new-row placeholder, RowCount counts only data rows. A
@@ -336,6 +336,7 @@ namespace fenlalor.formularios
             catch (Exception error)
             {
                 MessageBox.Show("Error al momento de crear el reporte: \r\n" + error);
+                cnn.Close();
             }
         }
 
@@ -399,6 +400,7 @@ namespace fenlalor.formularios
                     da1.SelectCommand = cmd1;
                     DataTable dt = new DataTable();
                     da1.Fill(dt);
+                    cnn1.Close();
 
                     DataRow[] rr1 = dt.Select();
 
@@ -438,9 +440,11 @@ namespace fenlalor.formularios
 
         private void fechafin_ValueChanged(object sender, EventArgs e)
         {
-            if(fechaActual < fechafin.Value)
+            if(fechaActual.Date < fechafin.Value.Date)
             {
                 MessageBox.Show("La fecha que usted seleccionó aún no transcurre. Por favor seleccione otra.");
+                btn = 1;
+                btncerar.Text = "Crear Reporte";
             }
             else
             {
@@ -453,9 +457,11 @@ namespace fenlalor.formularios
 
         private void fechaini_ValueChanged(object sender, EventArgs e)
         {
-            if (fechaActual < fechaini.Value)
+            if (fechaActual.Date < fechaini.Value.Date)
             {
                 MessageBox.Show("La fecha que usted seleccionó aún no transcurre. Por favor seleccione otra.");
+                btn = 1;
+                btncerar.Text = "Crear Reporte";
             }
             else
             {

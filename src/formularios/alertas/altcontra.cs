@@ -47,6 +47,7 @@ namespace fenlalor.formularios.alertas
             altgen altgen = new altgen();
             altgen.texto = texto;
             espbtn = altgen.ShowDialog();
+            altgen.Dispose();
         }
 
         //INICIO DE SESION CON PRIVILEGIOS

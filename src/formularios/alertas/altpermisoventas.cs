@@ -64,6 +64,7 @@ namespace fenlalor.formularios.alertas
             altgen frm = new altgen();
             frm.texto = texto;
             resultado = frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void btnentrar_Click(object sender, EventArgs e)
@@ -163,6 +164,7 @@ namespace fenlalor.formularios.alertas
                                 DialogResult=DialogResult.Yes;
                                 conn.Close();
                                 Close();
+                                break;
                             }
                         }
                     }
@@ -172,6 +174,7 @@ namespace fenlalor.formularios.alertas
                     }
                     o++;
                 }
+                conn.Close();
                 if (correcto == false)
                 {
                     texto = "El usuario y la clave de usuario que introdujo \r\n no coinciden o no existen.";

@@ -141,6 +141,7 @@ namespace fenlalor.formularios.alertas
                 fecha_hoy = fechaActual.ToString("yyyy-MM-dd");
                 fecha_inicial_elegida = fecha_hoy;
                 fecha_final_elegida = fecha_hoy;
+                validar_corte();
             }
             else
             {
@@ -151,8 +152,8 @@ namespace fenlalor.formularios.alertas
 
         private void fechaini_ValueChanged(object sender, EventArgs e)
         {
-            // The comparison includes the time of day, not just the date.
-            if (fechaActual < fechaini.Value)
+            // Only the dates are compared, so today with any time of day is accepted.
+            if (fechaActual.Date < fechaini.Value.Date)
             {
                 MessageBox.Show("La fecha que usted seleccionó aún no transcurre. Por favor seleccione otra.");
                 // Setting the value fires this handler again. Since fechaActual is not later than
